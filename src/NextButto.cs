@@ -73,8 +73,10 @@ public class NextButto : MonoBehaviour
     }
     public void home()
     {
+        SceneManager.LoadScene(0);
     }
     public void Exit()
     {
+        Application.Quit();
     }
 }

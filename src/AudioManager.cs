@@ -1,0 +1,34 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds the scene's sounds and plays them by name. Needs one in every scene whose scripts play a
+/// sound.
+/// </summary>
+public class AudioManager : MonoBehaviour
+{
+    public Sound[] sounds;
+
+    void Awake()
+    {
+        // Each Sound gets its own AudioSource on this object, set from the Sound's settings.
+        foreach (Sound s in sounds)
+        {
+            s.source = gameObject.AddComponent<AudioSource>();
+            s.source.clip = s.clip;
+            s.source.volume = s.volume;
+            s.source.pitch = s.pitch;
+            s.source.loop = s.loop;
+        }
+    }
+
+    public void Play(string name)
+    {
+        Sound s = System.Array.Find(sounds, sound => sound.name == name);
+        if (s == null)
+        {
+            Debug.LogWarning("Sound: " + name + " not found");
+            return;
+        }
+        s.source.Play();
+    }
+}
