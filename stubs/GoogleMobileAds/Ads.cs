@@ -48,6 +48,10 @@ namespace GoogleMobileAds.Api
     {
         public static RewardBasedVideoAd Instance { get; } = new RewardBasedVideoAd();
 
+        RewardBasedVideoAd()
+        {
+        }
+
         public void LoadAd(AdRequest request, string adUnitId)
         {
             Fill(adUnitId);

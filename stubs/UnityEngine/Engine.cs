@@ -23,8 +23,7 @@ namespace UnityEngine
         /// </summary>
         public static bool quit;
 
-        public static double time { get; private set; }
-
+        internal static double time;
         internal static List<GameObject> objects = new List<GameObject>();
         internal static readonly List<Routine> routines = new List<Routine>();
         internal static readonly List<Routine> invokes = new List<Routine>();
