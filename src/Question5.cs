@@ -70,4 +70,9 @@ public class Question5 : MonoBehaviour
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
     }
+
+    void OnDestroy()
+    {
+        interstitial.Destroy();
+    }
 }

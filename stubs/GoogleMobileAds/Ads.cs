@@ -1,5 +1,6 @@
 // Stand-in for the Google Mobile Ads SDK: no network. A load fills the ad at once; Show writes a
-// line saying which ad is shown, and a shown ad is used up until it is loaded again.
+// line saying which ad is shown, and a shown ad is used up until it is loaded again. A destroyed
+// interstitial is released and shows nothing.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -21,7 +22,7 @@ namespace GoogleMobileAds.Api
     public abstract class Ad
     {
         protected string adUnitId;
-        bool loaded;
+        protected bool loaded;
 
         protected void Fill(string adUnitId)
         {
@@ -68,6 +69,11 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request)
         {
             Fill(adUnitId);
+        }
+
+        public void Destroy()
+        {
+            loaded = false;
         }
     }
 }

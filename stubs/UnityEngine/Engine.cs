@@ -114,11 +114,21 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Replaces the loaded scene: the old one's objects, coroutines and invokes are gone. Every
-        /// Awake of the new scene runs before any Start.
+        /// Replaces the loaded scene: the old one's awoken scripts get OnDestroy, then its objects,
+        /// coroutines and invokes are gone. Every Awake of the new scene runs before any Start.
         /// </summary>
         static void Load()
         {
+            foreach (GameObject gameObject in objects)
+            {
+                foreach (Component component in gameObject.components)
+                {
+                    if (component is MonoBehaviour behaviour && behaviour.awoken)
+                    {
+                        Call(behaviour, "OnDestroy");
+                    }
+                }
+            }
             loaded = pending;
             pending = -1;
             objects = new List<GameObject>();
