@@ -38,11 +38,11 @@ public class Texto : MonoBehaviour
     /// <summary>
     /// Level 1, round 2 pick: 0–70, written by textupdate1.
     /// </summary>
-    float y;
+    float Lev1_2;
     /// <summary>
     /// Level 1, round 3 pick: 0–80, written by textupdate2.
     /// </summary>
-    float z;
+    float Lev1_3;
     /// <summary>
     /// LevN_r holds level N, round r. Rounds 1–3 store 0–60, 0–70 and 0–80; round 5 stores 0–100.
     /// All start at 0, so a round whose range has no lower bound wins if confirmed untouched.
@@ -182,11 +182,11 @@ public class Texto : MonoBehaviour
     /// <summary>
     /// Level 1, round 1 pick: 0–60, written by textupdate.
     /// </summary>
-    float k;
+    float Lev1_1;
     /// <summary>
     /// Level 1, round 5 pick: 0–100, written by textupdate5_1.
     /// </summary>
-    float Lol;
+    float Lev1_5;
    
 
 
@@ -207,9 +207,9 @@ public class Texto : MonoBehaviour
         FindObjectOfType<AudioManager> ().Play ("Lock");
 		FindObjectOfType<AudioManager> ().Play ("Dektehai");
 
-        // The bounds are strict, so this wins on 3–44. k is whatever textupdate last stored, or 0
-        // if the slider never reported, and 0 loses.
-        if (k <45 && k >2)
+        // The bounds are strict, so this wins on 3–44. Lev1_1 is whatever textupdate last stored,
+        // or 0 if the slider never reported, and 0 loses.
+        if (Lev1_1 <45 && Lev1_1 >2)
         {
          
             // Last is hidden and FrontAll shown before the delay, so FrontAll covers the 4 s until
@@ -250,15 +250,15 @@ public class Texto : MonoBehaviour
     {  if (Mathf.Round(value*100) == 100)
         {
             // Runs when the scaled value rounds to 100. It only logs, and 100 is past the cap
-            // below, so neither k nor the label changes.
+            // below, so neither Lev1_1 nor the label changes.
             Debug.Log("Hello"); 
         }
-        // The cap works like this: at 61 and above nothing is written, so k and the label keep the
-        // last value reported below 61. A fast drag from 55 to 90 can leave them at 58 rather than
-        // 60.
+        // The cap works like this: at 61 and above nothing is written, so Lev1_1 and the label keep
+        // the last value reported below 61. A fast drag from 55 to 90 can leave them at 58 rather
+        // than 60.
         if (Mathf.Round(value * 100) < 61)
         {
-            k = Mathf.Round(value * 100);
+            Lev1_1 = Mathf.Round(value * 100);
             percentageText.text = Mathf.Round(value * 100) + "%";
 
         }
@@ -357,8 +357,8 @@ public class Texto : MonoBehaviour
 
 
 
-        // Wins on 27–57, within y's 0–70.
-        if (y <58 && y >26)
+        // Wins on 27–57, within Lev1_2's 0–70.
+        if (Lev1_2 <58 && Lev1_2 >26)
         {
 
             Last.SetActive(false);
@@ -379,7 +379,7 @@ public class Texto : MonoBehaviour
     }
 
     /// <summary>
-    /// Cap 70: y keeps the last value reported below 71.
+    /// Cap 70: Lev1_2 keeps the last value reported below 71.
     /// </summary>
     public void textupdate1(float value)
     {
@@ -389,7 +389,7 @@ public class Texto : MonoBehaviour
         }
         if (Mathf.Round(value * 100) < 71)
         {
-            y = Mathf.Round(value * 100);
+            Lev1_2 = Mathf.Round(value * 100);
             percentageText.text = Mathf.Round(value * 100) + "%";
 
         }
@@ -408,8 +408,8 @@ public class Texto : MonoBehaviour
 
         FindObjectOfType<AudioManager>().Play("Lock");
         FindObjectOfType<AudioManager>().Play("Dektehai");
-        // Wins on 29–49, within z's 0–80.
-        if (z <50 && z >28)
+        // Wins on 29–49, within Lev1_3's 0–80.
+        if (Lev1_3 <50 && Lev1_3 >28)
         {
 
             Last.SetActive(false);
@@ -440,8 +440,8 @@ public class Texto : MonoBehaviour
         }
         if (Mathf.Round(value * 100) < 81)
         {
-            z = Mathf.Round(value * 100);
-            Debug.Log(z);
+            Lev1_3 = Mathf.Round(value * 100);
+            Debug.Log(Lev1_3);
             percentageText.text = Mathf.Round(value * 100) + "%";
 
         }
@@ -462,9 +462,9 @@ public class Texto : MonoBehaviour
 
         FindObjectOfType<AudioManager>().Play("Lock");
         FindObjectOfType<AudioManager>().Play("Dektehai");
-        // Exact match. A float == works here because Lol only ever holds a Mathf.Round result or
+        // Exact match. A float == works here because Lev1_5 only ever holds a Mathf.Round result or
         // its starting 0, both whole numbers.
-        if (Lol == 45 )
+        if (Lev1_5 == 45 )
         {
 
             Last.SetActive(false);
@@ -494,7 +494,7 @@ public class Texto : MonoBehaviour
     {
         if (Mathf.Round(value) < 101)
         {
-            Lol = Mathf.Round(value);
+            Lev1_5 = Mathf.Round(value);
             percentageText.text = Mathf.Round(value) + "%";
         }
 
