@@ -31,7 +31,7 @@ public class level4 : MonoBehaviour
    /// from 0 to 90. All of them start at 0, so confirming before the slider moves checks the value
    /// 0.
    /// </summary>
-   float x,b_2,c_3,d_4,e_5,f_6,g_7,h_8,i_9,j_10,k_11,l_12,m_13,
+   float a_1,b_2,c_3,d_4,e_5,f_6,g_7,h_8,i_9,j_10,k_11,l_12,m_13,
     n_14,o_15,p_16,q_17,r_18,s_19,t_20,u_21,v_22,w_23,x_24,y_25,z_26,z1_27,z2_28,z3_29;
     // Start is called before the first frame update
     void Start()
@@ -100,7 +100,7 @@ public class level4 : MonoBehaviour
         FindObjectOfType<AudioManager>().Play("Lock");
         // The strict comparisons exclude 34 and 46. Since the stored value is always a whole
         // number, the band holds exactly the eleven values checked below.
-        if (x < 46 && x > 34) 
+        if (a_1 < 46 && a_1 > 34) 
         {
             // Last is hidden before any marker is shown, so that panel goes away whichever value
             // inside the band was picked.
@@ -109,76 +109,76 @@ public class level4 : MonoBehaviour
             FindObjectOfType<AudioManager>().Play("4_2");
             // Comparing floats for equality works here because the value always comes from
             // Mathf.Round, so it is a whole number.
-            if(x == 45) 
+            if(a_1 == 45) 
             {
                 a1.SetActive(true);
                 v1.SetActive(true);   
             }
 
-            else if (x == 44)
+            else if (a_1 == 44)
             {
                 b2.SetActive(true);
                 v2.SetActive(true);
 
             }
 
-            else if (x == 43)
+            else if (a_1 == 43)
             {
                 c3.SetActive(true);
                 v3.SetActive(true);
 
             }
 
-            else if (x == 42)
+            else if (a_1 == 42)
             {
                 d4.SetActive(true);
                 v4.SetActive(true);
 
             }
 
-            else if (x == 41)
+            else if (a_1 == 41)
             {
                 e5.SetActive(true);
                 v5.SetActive(true);
 
             }
 
-            else if (x == 40)
+            else if (a_1 == 40)
             {
                 f6.SetActive(true);
                 v6.SetActive(true);
 
             }   
 
-            else if (x == 39)
+            else if (a_1 == 39)
             {
                 g7.SetActive(true);
                 v7.SetActive(true);
 
             } 
 
-            else if (x == 38)
+            else if (a_1 == 38)
             {
                 h8.SetActive(true);
                 v8.SetActive(true);
 
             } 
 
-            else if (x == 37)
+            else if (a_1 == 37)
             {
                 i9.SetActive(true);
                 v9.SetActive(true);
 
             } 
 
-            else if (x == 36)
+            else if (a_1 == 36)
             {
                 j10.SetActive(true);
                 v10.SetActive(true);
 
             }
 
-            else if (x == 35)
+            else if (a_1 == 35)
             {
                 k11.SetActive(true);
                 v11.SetActive(true);
@@ -214,7 +214,7 @@ public class level4 : MonoBehaviour
         // previous value, so the highest value that can be confirmed is 90.
         if (Mathf.Round(value * 100) < 91)
         {
-            x = Mathf.Round(value * 100);
+            a_1 = Mathf.Round(value * 100);
             // The label is updated only together with the stored value, so what is displayed
             // always matches what a confirm would check.
             percentageText.text = Mathf.Round(value * 100) +  "%";
@@ -2111,8 +2111,8 @@ public class level4 : MonoBehaviour
     }
 
     /// <summary>
-    /// Accepts 35 to 45, with markers running downward as in the x variant: 45 enables a1/v1 and 35
-    /// enables k11/v11.
+    /// Accepts 35 to 45, with markers running downward as in the a_1 variant: 45 enables a1/v1 and
+    /// 35 enables k11/v11.
     /// </summary>
     public void UserSelectConfirmLvl19()
     {
@@ -2224,7 +2224,7 @@ public class level4 : MonoBehaviour
     }
 
     /// <summary>
-    /// Accepts 35 to 45, with the same downward marker order as the x variant.
+    /// Accepts 35 to 45, with the same downward marker order as the a_1 variant.
     /// </summary>
     public void UserSelectConfirmLvl20()
     {
@@ -2673,7 +2673,7 @@ public class level4 : MonoBehaviour
     }
 
     /// <summary>
-    /// Accepts 35 to 45, with the same downward marker order as the x variant.
+    /// Accepts 35 to 45, with the same downward marker order as the a_1 variant.
     /// </summary>
     public void UserSelectConfirmLvl24()
     {
