@@ -1763,9 +1763,7 @@ public class level4 : MonoBehaviour
             Debug.Log("Hello");
         }
 
-        // Writing 91f instead of 91 makes no difference here, because the rounded value is already
-        // a float.
-        if (Mathf.Round(value * 100) < 91f)
+        if (Mathf.Round(value * 100) < 91)
         {
             o_15 = Mathf.Round(value * 100);
             percentageText.text = Mathf.Round(value * 100) +  "%";
