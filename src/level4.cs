@@ -12,8 +12,8 @@ using UnityEngine.UI;
 public class level4 : MonoBehaviour
 {
     /// <summary>
-    /// Starts non-interactable, presumably set in the scene. ActivationRoutine is the only code
-    /// shown that enables it.
+    /// Starts non-interactable, as set in the scene. ActivationRoutine is the only code that
+    /// enables it.
     /// </summary>
     public Button button;
     public Text countdownText;
